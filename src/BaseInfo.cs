@@ -1,0 +1,4 @@
+// The module names this namespace; none of its types is needed here.
+namespace Lornedor.His.BaseInfo
+{
+}
