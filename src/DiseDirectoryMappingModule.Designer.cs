@@ -358,6 +358,7 @@ namespace Lornedor.His.MedicareManagement.DiseDirectoryMapping
             this.disePageCtr.Name = "disePageCtr";
             this.disePageCtr.Size = new System.Drawing.Size(1364, 30);
             this.disePageCtr.TabIndex = 502;
+            this.disePageCtr.PageChanged += new System.EventHandler(this.disePageCtr_PageChanged);
             // 
             // borderPanel26
             // 

@@ -129,5 +129,15 @@ namespace Lornedor.His.MedicareManagement.DiseDirectoryMapping
             this.SearchHospitalDise(this.disePageCtr.PageIndex, this.disePageCtr.PageSize);
         }
 
+        /// <summary>
+        /// 翻页
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void disePageCtr_PageChanged(object sender, EventArgs e)
+        {
+            this.SearchHospitalDise(this.disePageCtr.PageIndex, this.disePageCtr.PageSize);
+        }
+
     }
 }
