@@ -5,7 +5,7 @@ set -e
 cd "$(dirname "$0")/.."
 missing=""
 for package in mono-devel xvfb xauth postgresql fonts-wqy-microhei; do
-    dpkg -s "$package" >/dev/null 2>&1 || missing="$missing $package"
+    dpkg-query -W -f '${Status}' "$package" 2>/dev/null | grep -q "ok installed" || missing="$missing $package"
 done
 if [ -n "$missing" ]; then
     apt-get update -qq
