@@ -159,6 +159,7 @@ namespace Lornedor.His.MedicareManagement.Tests
             Assert.True(this.Find<Button>("btnDiseDownLoad").Enabled);
             Assert.StartsWith("A15.0,", this.Codes);
             this.Click("toolBarButton1");
+            Assert.StartsWith("A15.0,", this.Codes);
             Assert.Equal("共 25 条记录  第 1/2 页", this.Pager);
         }
     }
