@@ -68,10 +68,15 @@ namespace Lornedor.His.MedicareManagement.DiseDirectoryMapping
             ServiceResult<DiseAndConut> drugser = ServiceFactory.CreateService<ShenZhenCityMedicareService>("03").DisePageHospitalQuery(qryparam);
           if (drugser.Success)
             {
-                // On failure the grid and record count keep their old values, so stale rows stay
-                // visible without any message.
                 this.gcDise.DataSource = drugser.Value.diseList;
                 this.disePageCtr.RecordCount = drugser.Value.totalCount;
+            }
+            else
+            {
+                // On failure the grid and record count are cleared, so no old rows pass for results.
+                this.gcDise.DataSource = null;
+                this.disePageCtr.RecordCount = 0;
+                MessageBoxUtils.Show("查询失败");
             }
         }
         private PageSzYbQryParam QryParam()

@@ -88,6 +88,7 @@ namespace DevExpress.XtraGrid
         {
             GridView view = (GridView)MainView;
             AutoGenerateColumns = false;
+            AllowUserToAddRows = false;
             BackgroundColor = System.Drawing.SystemColors.Window;
             ReadOnly = view.OptionsBehavior.ReadOnly || !view.OptionsBehavior.Editable;
             RowHeadersVisible = view.OptionsView.ShowIndicator;
