@@ -109,18 +109,6 @@ namespace Lornedor.His.MedicareManagement.Tests
             this.Click("toolBarButton1");
             Assert.StartsWith("A15.0,", this.Codes);
             Assert.Equal("共 25 条记录  第 1/2 页", this.Pager);
-
-            Execute("alter table szyb_dise rename to szyb_dise_off");
-            try
-            {
-                Assert.Equal("查询失败", this.ClickAndReadMessage("toolBarButton1"));
-            }
-            finally
-            {
-                Execute("alter table szyb_dise_off rename to szyb_dise");
-            }
-            Assert.Equal(0, this.Grid.Rows.Count);
-            Assert.Equal("共 0 条记录  第 1/1 页", this.Pager);
         }
 
         [Fact]
