@@ -65,11 +65,11 @@ namespace Lornedor.His.MedicareManagement.DiseDirectoryMapping
             PageSzYbQryParam qryparam=QryParam();
             qryparam.pageIndex = PageIndex;
             qryparam.pageSize = PageSize;
-            ServiceResult<DiseAndConut> drugser = ServiceFactory.CreateService<ShenZhenCityMedicareService>("03").DisePageHospitalQuery(qryparam);
-          if (drugser.Success)
+            ServiceResult<DiseAndConut> diseser = ServiceFactory.CreateService<ShenZhenCityMedicareService>("03").DisePageHospitalQuery(qryparam);
+          if (diseser.Success)
             {
-                this.gcDise.DataSource = drugser.Value.diseList;
-                this.disePageCtr.RecordCount = drugser.Value.totalCount;
+                this.gcDise.DataSource = diseser.Value.diseList;
+                this.disePageCtr.RecordCount = diseser.Value.totalCount;
             }
             else
             {
