@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Text;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using Lornedor.His.Medicare;
@@ -82,13 +81,11 @@ namespace Lornedor.His.MedicareManagement.DiseDirectoryMapping
         private PageSzYbQryParam QryParam()
         {
             PageSzYbQryParam param = new PageSzYbQryParam();
-            StringBuilder sb = new StringBuilder();
             // An empty box leaves searchParam unset rather than empty, so the query runs with no
             // keyword filter.
             if (!String.IsNullOrEmpty(this.teSearch.Text))
             {
-                sb.Append(this.teSearch.Text);
-                param.searchParam = sb.ToString();
+                param.searchParam = this.teSearch.Text;
             }
             return param;
         }
