@@ -46,8 +46,7 @@ namespace Lornedor.His.MedicareManagement.DiseDirectoryMapping
             this.SearchHospitalDise(this.disePageCtr.PageIndex, this.disePageCtr.PageSize);
           
            // totalsize is a string from the service and is shown as given, without parsing.
-           string con=diser.Value.totalsize;
-           MessageBoxUtils.Show("已更新"+con+"条信息");
+           MessageBoxUtils.Show("已更新"+diser.Value.totalsize+"条信息");
            this.btnDiseDownLoad.Enabled = true;
             
         }
